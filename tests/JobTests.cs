@@ -288,16 +288,11 @@ public class JobTests
     [Fact]
     public void FarsiContactScreenOpensItsLinksAndProducerAndLeavesFor01()
     {
-        Start("Scene_Fa", "click ContactUs_B", "click Gmail_B", "click Insta_B", "click Vid_B", "click Prodicer_B");
+        Start("Scene_Fa", "click ContactUs_B", "click Gmail_B", "click Insta_B", "click Vid_B");
         Assert.True(Said("open mailto:contact@studio.example"));
         Assert.True(Said("open https://www.instagram.com/example.studio/"));
         Assert.True(Said("open https://www.aparat.com/examplestudio"));
-        Assert.True(Shown("Producer_Screen"));
-        Play("click Back_Producer_B");
-        Assert.False(Shown("Producer_Screen"));
-        Play("click Prodicer_B", "key escape");
-        Assert.False(Shown("Producer_Screen"));
-        Assert.False(Said("scene 01"));
+        ProducerOverlayOpensAndClosesInTheScene();
         Play("key escape");
         Assert.True(Said("scene 01"));
 
@@ -308,13 +303,24 @@ public class JobTests
     [Fact]
     public void EnglishContactScreenOpensItsLinksAndProducerAndEscapeLoads01()
     {
-        Start("01", "click ContactUs_B", "click Gmail_B", "click Insta_B", "click Youtube_B", "click Facebook_B", "click Twitter_B", "click Prodicer_B");
+        Start("01", "click ContactUs_B", "click Gmail_B", "click Insta_B", "click Youtube_B", "click Facebook_B", "click Twitter_B");
         Assert.All(Links, link => Assert.True(Said(link)));
+        ProducerOverlayOpensAndClosesInTheScene();
+        Play("key escape");
+        Assert.True(Said("scene 01"));
+    }
+
+    // Prodicer_B opens the producer overlay; Back_Producer_B, or Escape, closes it and the scene stays.
+    void ProducerOverlayOpensAndClosesInTheScene()
+    {
+        said.GetStringBuilder().Clear();
+        Play("click Prodicer_B");
         Assert.True(Shown("Producer_Screen"));
         Play("click Back_Producer_B");
         Assert.False(Shown("Producer_Screen"));
-        Play("key escape");
-        Assert.True(Said("scene 01"));
+        Play("click Prodicer_B", "key escape");
+        Assert.False(Shown("Producer_Screen"));
+        Assert.False(Said("scene 01"));
     }
 
     [Fact]
