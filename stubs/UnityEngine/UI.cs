@@ -52,14 +52,6 @@ namespace UnityEngine.UI
     }
 }
 
-namespace UnityEngine
-{
-    public static class Mathf
-    {
-        public static float Clamp01(float value) => value < 0 ? 0 : value > 1 ? 1 : value;
-    }
-}
-
 namespace UnityEngine.EventSystems
 {
     public class EventSystem

@@ -198,7 +198,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0,
         Escape = 27
     }
 
@@ -212,6 +211,11 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime => 1f / Engine.FramesPerSecond;
+    }
+
+    public static class Mathf
+    {
+        public static float Clamp01(float value) => value < 0 ? 0 : value > 1 ? 1 : value;
     }
 
     public static class Random
