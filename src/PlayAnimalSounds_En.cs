@@ -184,7 +184,7 @@ public class PlayAnimalSounds_En : MonoBehaviour {
 	/// <summary>
 	/// Single label shared by all buttons. It always shows the name of the last animal pressed and
 	/// is never cleared. It is not touched in Start, so when the screen opens it shows whatever
-	/// text was set in the scene, even while the opening sound plays. An unassigned label makes
+	/// text was set in the scene. An unassigned label makes
 	/// every handler throw after Play, so the sound is heard but the name does not change.
 	/// </summary>
 	public Text AnimalsName;
@@ -366,7 +366,7 @@ public class PlayAnimalSounds_En : MonoBehaviour {
 		// Every click handler below reads this field when it is invoked, not when it is
 		// registered. The AudioSource must therefore be on this same GameObject; GetComponent does
 		// not search children or parents. If none is found, the field holds null, and the first
-		// Play call, including the opening one, throws.
+		// click throws.
 		audioSource = gameObject.GetComponent<AudioSource>();
 
 		// Each handler follows the same three steps. Set the clip, then Play, then set the label.
@@ -458,15 +458,8 @@ public class PlayAnimalSounds_En : MonoBehaviour {
 			audioSource.Play();
 			AnimalsName.text = "Walrus";
 		});
-		// This plays whatever clip the AudioSource already holds when the screen opens, since no
-		// listener has run yet and the clip field is untouched by this method until a button is
-		// pressed. If that clip is null, nothing is heard. The call sits between listener
-		// registrations, so everything registered before it is set up first and everything after
-		// it runs once the sound has started; moving it does not change what plays.
-		audioSource.Play();
-		// Registration continues after the opening Play. Listeners added from here on behave the
-		// same as those before it, because none of them is invoked until a user click, which comes
-		// after Start has returned.
+		// None of these listeners is invoked until a user click, which comes after Start has
+		// returned, and Start itself plays nothing.
 		WeddellSeal_B.onClick.AddListener(delegate {
 			audioSource.clip = WeddellSeal_clip;
 			audioSource.Play();
@@ -1117,8 +1110,7 @@ public class PlayAnimalSounds_En : MonoBehaviour {
 			audioSource.Play();
 			AnimalsName.text = "Sheep";
 		});
-		// Last habitat group. The second opening Play sits inside this group, after the fish
-		// listener.
+		// Last habitat group.
 		crab_B.onClick.AddListener(delegate {
 			audioSource.clip = crab_clip;
 			audioSource.Play();
@@ -1134,12 +1126,6 @@ public class PlayAnimalSounds_En : MonoBehaviour {
 			audioSource.Play();
 			AnimalsName.text = "Fish";
 		});
-        // A second Play on the same source with the same clip. If the opening sound is still
-        // playing, Unity restarts it from the beginning rather than layering a second copy, so the
-        // sound is heard once, starting at this point. Removing only the earlier call would still
-        // start the sound here. Both calls run in the same frame, so the restart cannot be heard
-        // as a gap.
-        audioSource.Play();
 		harborSeal_B.onClick.AddListener(delegate {
 			audioSource.clip = harborSeal_clip;
 			audioSource.Play();

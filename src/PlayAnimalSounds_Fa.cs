@@ -393,7 +393,6 @@ public class PlayAnimalSounds_Fa : MonoBehaviour
         // changes, but no recorded sound is heard.
         sootyAlbatross_B.onClick.AddListener(delegate {audioSource.clip = sootyAlbatross_clip;   audioSource.Play();  AnimalsName.text = "ﯼﺩﻭﺩ ﻥﺎﻓﻮﻃ ﻍﺮﻣ";  });
         Walrus_B.onClick.AddListener(delegate {audioSource.clip = Walrus_clip;   audioSource.Play();  AnimalsName.text = "ﯽﯾﺎﯾﺭﺩ ﺯﺍﺮُﮔ";  });
-        audioSource.Play();
         WeddellSeal_B.onClick.AddListener(delegate {audioSource.clip = WeddellSeal_clip;   audioSource.Play();  AnimalsName.text = "ﻝِﺩِﻭ ﮏُﻓ";  });
         wilsonsPetrol_B.onClick.AddListener(delegate {audioSource.clip = wilsonsPetrol_clip;   audioSource.Play();  AnimalsName.text = "ﻥﻮﺴﻠﯾﻭ ﻥﺎﻓﻮﻃ ﻍﺮﻣ";  });
         // Each grouping in the field lists has a matching run of lines here. Keeping the order the
@@ -563,13 +562,11 @@ public class PlayAnimalSounds_Fa : MonoBehaviour
         rooster_B.onClick.AddListener(delegate {audioSource.clip = rooster_clip;   audioSource.Play();  AnimalsName.text = "ﺱﻭﺮﺧ";  });
         sheep_B.onClick.AddListener(delegate {audioSource.clip = sheep_clip;   audioSource.Play();  AnimalsName.text = "ﺪﻨﻔﺳﻮﮔ";  });
 
-        // Each handler sets the clip on the shared source before playing it. Any extra call to
-        // Play in Start, outside a handler, plays whatever clip the AudioSource had in the scene
-        // at that point.
+        // Each handler sets the clip on the shared source before playing it. Start itself plays
+        // nothing, so the clip the AudioSource had in the scene is never heard.
         crab_B.onClick.AddListener(delegate {audioSource.clip = crab_clip;   audioSource.Play();  AnimalsName.text = "ﮓﻨﭼﺮﺧ";  });
         dolphin_B.onClick.AddListener(delegate {audioSource.clip = dolphin_clip;   audioSource.Play();  AnimalsName.text = "ﻦﯿﻔﻟﺩ";  });
         fish_B.onClick.AddListener(delegate {audioSource.clip = fish_clip;   audioSource.Play();  AnimalsName.text = "ﯽﻫﺎﻣ";  });
-        audioSource.Play();
         harborSeal_B.onClick.AddListener(delegate {audioSource.clip = harborSeal_clip;   audioSource.Play();  AnimalsName.text = "ﺵﻮﮔ ﯽﺑ ﮏُﻓ";  });
         octopus_B.onClick.AddListener(delegate {audioSource.clip = octopus_clip;   audioSource.Play();  AnimalsName.text = "ﺎﭘ ﺖﺸﻫ";  });
 
