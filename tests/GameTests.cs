@@ -10,11 +10,11 @@ using Object = UnityEngine.Object;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// One test a job of JOBS.md, played through the example's scenes as a player would, then the
-/// rules that the jobs rest on. The engine stand-in is static: each test starts from cleared
+/// One test for each thing a player does, played through the example's scenes as a player would,
+/// then the rules that those rest on. The engine stand-in is static: each test starts from cleared
 /// PlayerPrefs.
 /// </summary>
-public class JobTests
+public class GameTests
 {
     static readonly string[] Zones = { "Polar", "DesertAndMountain", "GrassLand", "Forest", "WetLand", "Sea" };
     static readonly string[] Links = {
@@ -25,7 +25,7 @@ public class JobTests
 
     readonly StringWriter said = new StringWriter();
 
-    public JobTests()
+    public GameTests()
     {
         Console.SetOut(said);
         PlayerPrefs.DeleteAll();
